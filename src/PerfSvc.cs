@@ -2,6 +2,10 @@ namespace SLPerfDisp.RefPerSvc {
     using System;
     
     
+    public class PerfInfos {
+        public long WorkingSet;
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://test.SLServer.Perf", ConfigurationName="RefPerSvc.PerfSvc")]
     public interface PerfSvc {
